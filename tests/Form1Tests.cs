@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Reflection;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,9 +47,7 @@ namespace RSASignature.Tests
         {
             using Form1 form = Signed("sign me");
             byte[] signature = Convert.FromBase64String(Get<TextBox>(form, "tb_signatrue").Text);
-            using RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-            rsa.FromXmlString(Get<string>(form, "PubKeyXml"));
-            Assert.True(rsa.VerifyData(Encoding.ASCII.GetBytes("sign me"), SHA1.Create(), signature));
+            Assert.True(Check(form, "sign me", signature, Get<string>(form, "PubKeyXml")));
         }
 
         [Fact]
