@@ -13,12 +13,13 @@ namespace RSASignature
             try
             {
                 string StrData = tb_data.Text;
-                ASCIIEncoding ByteConverter = new ASCIIEncoding();//获取Byte编码转换器对象
+                UTF8Encoding ByteConverter = new UTF8Encoding();//获取Byte编码转换器对象
                 byte[] Data = ByteConverter.GetBytes(StrData);//将数据转换为字节数组
-                System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//获取RSA密钥
+                using System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//获取RSA密钥
                 PubKeyXml = RSAProvider.ToXmlString(false);//获取公钥信息（XML格式）
+                using System.Security.Cryptography.SHA1 SHA1Hash = System.Security.Cryptography.SHA1.Create();//获取SHA1哈希对象
                 //获取对应的签名结果，其中 SHA1 是RSA签名时用到的哈希算法
-                byte[] SingData = RSAProvider.SignData(Data, System.Security.Cryptography.SHA1.Create());
+                byte[] SingData = RSAProvider.SignData(Data, SHA1Hash);
                 tb_signatrue.Text = Convert.ToBase64String(SingData);
             }
             catch (Exception ex)
@@ -50,12 +51,13 @@ namespace RSASignature
         {
             try
             {
-                ASCIIEncoding ByteConverter = new ASCIIEncoding();//获取Byte编码转换器对象
+                UTF8Encoding ByteConverter = new UTF8Encoding();//获取Byte编码转换器对象
                 byte[] Data = ByteConverter.GetBytes(data);//将数据字符串转换为字节数组
-                System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//创建RSA对象
+                using System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//创建RSA对象
                 RSAProvider.ImportParameters(PublicParameters);//以指定的RSA参数初始化RSA对象
+                using System.Security.Cryptography.SHA1 SHA1Hash = System.Security.Cryptography.SHA1.Create();//获取SHA1哈希对象
                 //返回验证结果
-                if (RSAProvider.VerifyData(Data, System.Security.Cryptography.SHA1.Create(), signature))
+                if (RSAProvider.VerifyData(Data, SHA1Hash, signature))
                 {
                     return true;
                 }
@@ -73,11 +75,12 @@ namespace RSASignature
         {
             try
             {
-                ASCIIEncoding ByteConverter = new ASCIIEncoding();//获取Byte编码转换器对象
+                UTF8Encoding ByteConverter = new UTF8Encoding();//获取Byte编码转换器对象
                 byte[] Data = ByteConverter.GetBytes(data);//将数据字符串转换为字节数组
-                System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//创建RSA对象
+                using System.Security.Cryptography.RSACryptoServiceProvider RSAProvider = new System.Security.Cryptography.RSACryptoServiceProvider();//创建RSA对象
                 RSAProvider.FromXmlString(publicKey);
-                if (RSAProvider.VerifyData(Data, System.Security.Cryptography.SHA1.Create(), signature))
+                using System.Security.Cryptography.SHA1 SHA1Hash = System.Security.Cryptography.SHA1.Create();//获取SHA1哈希对象
+                if (RSAProvider.VerifyData(Data, SHA1Hash, signature))
                 {
                     return true;
                 }

@@ -58,6 +58,10 @@ namespace RSASignature.Tests
             string key = Get<string>(form, "PubKeyXml");
             Assert.True(Check(form, "verify me", signature, key));
             Assert.False(Check(form, "verify me!", signature, key));
+            using Form1 chinese = Signed("签名数据");
+            byte[] chineseSignature = Convert.FromBase64String(Get<TextBox>(chinese, "tb_signatrue").Text);
+            Assert.True(Check(chinese, "签名数据", chineseSignature, Get<string>(chinese, "PubKeyXml")));
+            Assert.False(Check(chinese, "验签结果", chineseSignature, Get<string>(chinese, "PubKeyXml")));
             using Form1 fresh = new Form1();
             Assert.ThrowsAny<Exception>(() => Check(fresh, "verify me", signature, Get<string>(fresh, "PubKeyXml")));
         }
